@@ -8,6 +8,11 @@ internal sealed class _SmallBasicProgram
 
   private static Primitive remainder;
 
+  private static void Main()
+  {
+    _Main();
+  }
+
   internal static void _Main()
   {
     SmallBasicApplication.BeginProgram();
