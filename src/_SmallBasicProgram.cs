@@ -30,7 +30,6 @@ internal sealed class _SmallBasicProgram
     }
     else
     {
-      // A count of exactly 100 matches neither branch, so no message is printed for it.
       if ((Primitive.ConvertToBoolean((number1 > number2))))
       {
         TextWindow.WriteLine("It looks like we may have to refund a few people.");
@@ -38,7 +37,7 @@ internal sealed class _SmallBasicProgram
     }
 
     remainder = Math.Remainder(number1, number2);
-    if ((Primitive.ConvertToBoolean((remainder < 0.0))))
+    if ((Primitive.ConvertToBoolean((remainder == 0.0))))
     {
       TextWindow.WriteLine("It looks like a full house!");
     }
