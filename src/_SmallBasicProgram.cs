@@ -2,9 +2,9 @@ using Microsoft.SmallBasic.Library;
 using Microsoft.SmallBasic.Library.Internal;
 internal sealed class _SmallBasicProgram
 {
-  private static Primitive number1;
+  private static Primitive ticketsSold;
 
-  private static Primitive number2;
+  private static Primitive capacity;
 
   private static Primitive remainder;
 
@@ -17,26 +17,26 @@ internal sealed class _SmallBasicProgram
   {
     SmallBasicApplication.BeginProgram();
     TextWindow.WriteLine("How many tickets for the game did you sell?");
-    number1 = TextWindow.Read();
-    number2 = 100.0;
+    ticketsSold = TextWindow.Read();
+    capacity = 100.0;
     // Pauses five seconds before replying.
     Program.Delay(5000.0);
     // Ceiling only changes the displayed count; the comparisons below still use the value as
     // typed, so 99.5 prints as 100 yet counts as under capacity.
-    TextWindow.WriteLine(Math.Ceiling(number1) + " tickets, that is great! We had " + number2 + " available");
-    if ((Primitive.ConvertToBoolean((number1 < number2))))
+    TextWindow.WriteLine(Math.Ceiling(ticketsSold) + " tickets, that is great! We had " + capacity + " available");
+    if ((Primitive.ConvertToBoolean((ticketsSold < capacity))))
     {
       TextWindow.WriteLine("It looks like we still have some selling to do.");
     }
     else
     {
-      if ((Primitive.ConvertToBoolean((number1 > number2))))
+      if ((Primitive.ConvertToBoolean((ticketsSold > capacity))))
       {
         TextWindow.WriteLine("It looks like we may have to refund a few people.");
       }
     }
 
-    remainder = Math.Remainder(number1, number2);
+    remainder = Math.Remainder(ticketsSold, capacity);
     if ((Primitive.ConvertToBoolean((remainder == 0.0))))
     {
       TextWindow.WriteLine("It looks like a full house!");
